@@ -1,0 +1,17 @@
+/*
+ * Private constants name one registry subkey path and four value names, usable only inside this
+ * class.
+ */
+using Microsoft.Win32;
+
+public class LicenseSettings
+{
+    /// <summary>
+    /// The verbatim string keeps the backslashes as literal key separators.
+    /// </summary>
+    const string RegistryPath = @"Software\vendor.example\Tick Data Suite";
+    const string ForceMachineChangeValue = "ForceMachineChange";
+    const string LicenseKeyValue = "LicenseKey";
+    const string BetaChannelValue = "BetaChannel";
+    const string UseDriverValue = "UseDriver";
+}
