@@ -4,6 +4,9 @@
  */
 using Microsoft.Win32;
 
+/// <summary>
+/// Holds, as private constants, one relative registry subkey path and four value names within it.
+/// </summary>
 public class LicenseSettings
 {
     /// <summary>
@@ -14,4 +17,5 @@ public class LicenseSettings
     const string LicenseKeyValue = "LicenseKey";
     const string BetaChannelValue = "BetaChannel";
     const string UseDriverValue = "UseDriver";
+    const string RegistryKeyPath = @"Software\tallera.net\Tick Data Suite";
 }
