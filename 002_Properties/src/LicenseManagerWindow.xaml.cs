@@ -76,6 +76,21 @@ public partial class LicenseManagerWindow : Window, INotifyPropertyChanged
 
     public event PropertyChangedEventHandler PropertyChanged;
 
+    #region ctor
+    public LicenseManagerWindow()
+    {
+        InitializeComponent();
+        SendTicketButton.Click += SendTicketButton_Click;
+    }
+    #endregion
+
+    #region methods
+    private void SendTicketButton_Click(object sender, RoutedEventArgs e)
+    {
+        new TicketSubmitWindow().SendTicket(EmailBox.Text, Environment.UserName, SummaryBox.Text, DescriptionBox.Text);
+    }
+    #endregion
+
     #region properties
     /// <summary>
     /// The collection instance never changes because the field is readonly and there is no setter;
