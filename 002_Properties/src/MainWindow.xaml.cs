@@ -1,6 +1,6 @@
 /*
  * Builds a help-desk ticket from the caller's text, attaches base64 PNG screenshots as data URIs,
- * serializes it to JSON with Newtonsoft.Json and posts it to FD_URL over TLS 1.2. The JSON body is
+ * serializes it to JSON with Newtonsoft.Json and posts it to HelpDeskUrl over TLS 1.2. The JSON body is
  * written into a MemoryStream first, so its exact byte length can be set as ContentLength before
  * the request stream is opened. Any exception while building, sending or reading the reply is
  * caught and the request aborted. Nothing is rethrown, so SendTicket returns normally whether or
@@ -78,7 +78,7 @@ public partial class TicketSubmitWindow : Window
 
         try
         {
-            lRequest = (HttpWebRequest)WebRequest.Create(FD_URL);
+            lRequest = (HttpWebRequest)WebRequest.Create(TDSSupport.Properties.Settings.Default.HelpDeskUrl);
             lRequest.Timeout = FD_TIMEOUT;
             lRequest.Method = "POST";
 

@@ -12,5 +12,14 @@ namespace TDSSupport.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://helpdesk.vendor.example/helpdesk/tickets.json")]
+        public string HelpDeskUrl {
+            get {
+                return ((string)(this["HelpDeskUrl"]));
+            }
+        }
     }
 }
