@@ -87,7 +87,14 @@ public partial class LicenseManagerWindow : Window, INotifyPropertyChanged
     #region methods
     private void SendTicketButton_Click(object sender, RoutedEventArgs e)
     {
-        new TicketSubmitWindow().SendTicket(EmailBox.Text, Environment.UserName, SummaryBox.Text, DescriptionBox.Text);
+        try
+        {
+            new TicketSubmitWindow().SendTicket(EmailBox.Text, Environment.UserName, SummaryBox.Text, DescriptionBox.Text);
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message);
+        }
     }
     #endregion
 

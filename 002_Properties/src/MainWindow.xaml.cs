@@ -1,10 +1,10 @@
 /*
  * Builds a help-desk ticket from the caller's text, attaches base64 PNG screenshots as data URIs,
- * serializes it to JSON with Newtonsoft.Json and posts it to HelpDeskUrl over TLS 1.2. The JSON body is
+ * serializes it to JSON with Newtonsoft.Json and posts it as application/json, with FD_KEY as Basic
+ * credentials, to HelpDeskUrl over TLS 1.2. The JSON body is
  * written into a MemoryStream first, so its exact byte length can be set as ContentLength before
  * the request stream is opened. Any exception while building, sending or reading the reply is
- * caught and the request aborted. Nothing is rethrown, so SendTicket returns normally whether or
- * not the post succeeded.
+ * caught, the request aborted and the exception rethrown, so the caller learns that the post failed.
  */
 using Newtonsoft.Json;
 using System;
@@ -81,6 +81,8 @@ public partial class TicketSubmitWindow : Window
             lRequest = (HttpWebRequest)WebRequest.Create(TDSSupport.Properties.Settings.Default.HelpDeskUrl);
             lRequest.Timeout = FD_TIMEOUT;
             lRequest.Method = "POST";
+            lRequest.ContentType = "application/json";
+            lRequest.Headers[HttpRequestHeader.Authorization] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(FD_KEY + ":X"));
 
             using (MemoryStream ms = new MemoryStream())
             {
@@ -139,7 +141,7 @@ public partial class TicketSubmitWindow : Window
             string lResponseFromServer;
             string lStatusDescription;
             // GetResponse throws WebException for error status codes and timeouts, which the catch
-            // below turns into an abort.
+            // below turns into an abort and rethrows.
             using (HttpWebResponse lResponse = (HttpWebResponse)lRequest.GetResponse())
             {
                 lStatusDescription = lResponse.StatusDescription;
@@ -157,6 +159,7 @@ public partial class TicketSubmitWindow : Window
             // lRequest is still null if WebRequest.Create threw, hence the check before Abort.
             if (lRequest != null)
                 lRequest.Abort();
+            throw;
         }
     }
 
