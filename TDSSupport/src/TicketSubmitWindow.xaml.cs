@@ -154,7 +154,7 @@ public partial class TicketSubmitWindow : Window
                 }
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
             // lRequest is still null if WebRequest.Create threw, hence the check before Abort.
             if (lRequest != null)

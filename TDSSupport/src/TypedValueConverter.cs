@@ -27,11 +27,11 @@ internal class TypedValueConverter<T> : IValueConverter
     {
         // object.Equals compares type and value: with SourceValue 0 and TargetValue 5, int 0
         // becomes 5 and 3 stays 3, but a boxed long 0 stays 0.
-        return Equals(value, SourceValue) ? (object)TargetValue : value;
+        return Equals(value, SourceValue) ? TargetValue : value;
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
     {
-        return Equals(value, TargetValue) ? (object)SourceValue : value;
+        return Equals(value, TargetValue) ? SourceValue : value;
     }
 }
