@@ -1,5 +1,5 @@
 /*
- * The parts of the support-ticket job that run without WPF: the ticket's JSON as SendTicket fills
+ * The parts of sending a support ticket that run without WPF: the ticket's JSON as SendTicket fills
  * it, the monitor screenshots it attaches, and the product text it reads from the resources.
  */
 using System;
